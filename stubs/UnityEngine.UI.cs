@@ -1,0 +1,4 @@
+// Stand-in for Unity's UI module.
+namespace UnityEngine.UI;
+
+public class Image { }
